@@ -7,7 +7,7 @@ namespace AB120_04_OnOff
     {
         public MainWindow()
         {
-            // Loads MainWindow.xaml; its grid is empty.
+            // Loads MainWindow.xaml; its grid holds one OnOffButton, centred at its own 70x35 size.
             InitializeComponent();
         }
     }
